@@ -16,10 +16,8 @@ namespace UnityEngine
         }
     }
 
-    public class GameObject
+    public class GameObject(string name)
     {
-        public string name;
-        public GameObject(string name) { this.name = name; }
         public void SetActive(bool value) => Console.WriteLine($"{Time.time}s {name} {(value ? "shown" : "hidden")}");
     }
 
